@@ -1,5 +1,3 @@
-using Zalvotia.Ics.StaffManagement.EnterpriseManagementInfos;
-using Zalvotia.Ics.StaffManagement.StaffManage;
 using JetBrains.Annotations;
 using System;
 using System.ComponentModel.DataAnnotations;
