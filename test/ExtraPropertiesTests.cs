@@ -1,11 +1,14 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using Volo.Abp.Data;
 using Xunit;
+using Zalvotia.Ics.EquipmentManagement.EquipmentManage.EquipmentInfos;
 using Zalvotia.Ics.EquipmentManagement.EquipmentManage.EquipmentRepairRecords;
 using Zalvotia.Ics.EquipmentManagement.EquipmentManage.EquipmentTestRecords;
 using Zalvotia.Ics.StaffManagement.FileManage;
+using Zalvotia.Ics.StaffManagement.FileManage.Components;
 
 namespace Zalvotia.Ics.EquipmentManagement;
 
@@ -58,5 +61,35 @@ public class ExtraPropertiesTests
         AssertFiles(record.GetFlieModels());
 
         Assert.Empty(new EquipmentTestRecord().GetFlieModels());
+    }
+
+    [Fact]
+    public void Equipment_operators_files_and_image_are_read_back_before_and_after_storage()
+    {
+        var operUsers = new List<OperUser>
+        {
+            new OperUser { Id = Guid.NewGuid(), Name = "Operator A" },
+            new OperUser { Id = Guid.NewGuid(), Name = "Operator B" }
+        };
+        var equipment = new EquipmentInfo();
+        equipment.SetOperUsers(operUsers);
+        equipment.SetFlieModels(Files);
+        equipment.SetEquipmentImgInfo(Files[1]);
+
+        void AssertAll()
+        {
+            Assert.Equal(operUsers.Select(u => (u.Id, u.Name)), equipment.GetOperUsers().Select(u => (u.Id, u.Name)));
+            AssertFiles(equipment.GetFileModels());
+            Assert.Equal("/files/b.png", equipment.GetEquipmentImgInfo().Url);
+        }
+
+        AssertAll();
+        Reload(equipment);
+        AssertAll();
+
+        var empty = new EquipmentInfo();
+        Assert.Empty(empty.GetOperUsers());
+        Assert.Empty(empty.GetFileModels());
+        Assert.Null(empty.GetEquipmentImgInfo());
     }
 }

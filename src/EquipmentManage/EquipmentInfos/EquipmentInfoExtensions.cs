@@ -5,6 +5,7 @@ using Volo.Abp.Data;
 using Zalvotia.Ics.EquipmentManagement.EquipmentManage.EquipmentCheckRecords;
 using JetBrains.Annotations;
 using Newtonsoft.Json;
+using System.Text.Json;
 
 namespace Zalvotia.Ics.EquipmentManagement.EquipmentManage.EquipmentInfos;
 
@@ -28,7 +29,7 @@ public static class EquipmentInfoExtensions
             // A missing key gives an empty list, not null.
             return new List<OperUser>();
         }
-        return JsonConvert.DeserializeObject<List<OperUser>>(operUsers.ToString());
+        return JsonConvert.DeserializeObject<List<OperUser>>(ToJson(operUsers));
     }
     public static void SetOperUsers(this EquipmentInfo entity, List<OperUser> operUsers)
     {
@@ -51,7 +52,7 @@ public static class EquipmentInfoExtensions
         {
             return new List<FileInfoModel>();
         }
-        return JsonConvert.DeserializeObject<List<FileInfoModel>>(fileModels.ToString());
+        return JsonConvert.DeserializeObject<List<FileInfoModel>>(ToJson(fileModels));
     }
 
     public static void SetEquipmentImgInfo(this EquipmentInfo entity, FileInfoModel fileModel)
@@ -70,6 +71,15 @@ public static class EquipmentInfoExtensions
         {
             return null;
         }
-        return JsonConvert.DeserializeObject<FileInfoModel>(fileModels.ToString());
+        return JsonConvert.DeserializeObject<FileInfoModel>(ToJson(fileModels));
+    }
+
+    /// <summary>
+    /// JSON text of a stored value: a JsonElement loaded from storage is already JSON, a live object
+    /// set in the same unit of work is serialized again.
+    /// </summary>
+    private static string ToJson(object value)
+    {
+        return value is JsonElement ? value.ToString() : JsonConvert.SerializeObject(value);
     }
 }
