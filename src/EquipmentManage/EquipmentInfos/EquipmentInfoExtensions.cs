@@ -65,13 +65,13 @@ public static class EquipmentInfoExtensions
     /// </summary>
     public static FileInfoModel GetEquipmentImgInfo(this EquipmentInfo entity)
     {
-        var fileModels = entity.GetProperty<object>(EquipmentImgInfoPropertyName);
+        var equipmentImgInfo = entity.GetProperty<object>(EquipmentImgInfoPropertyName);
 
-        if (fileModels is null)
+        if (equipmentImgInfo is null)
         {
             return null;
         }
-        return JsonConvert.DeserializeObject<FileInfoModel>(ToJson(fileModels));
+        return JsonConvert.DeserializeObject<FileInfoModel>(ToJson(equipmentImgInfo));
     }
 
     /// <summary>
